@@ -18,7 +18,7 @@ namespace Intel.Manageability.Cim.Typed
         /// Building from XML gives a detached copy with no client attached.
         /// </summary>
         public CIM_FilterCollection(string xml) : 
-                base(null)
+                base((Intel.Manageability.WSManagement.IWSManClient)null)
         {
             this.Deserialize(xml);
         }
