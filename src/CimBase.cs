@@ -139,6 +139,7 @@ namespace Intel.Manageability.Cim.Typed
             foreach (string item in client.Enumerate(GetXmlRoot(typeof(T)).Namespace, null, options))
             {
                 XmlDocument document = new XmlDocument();
+                document.PreserveWhitespace = true;
                 document.LoadXml(item);
                 XmlNode reference = document.DocumentElement;
                 T instance = null;

@@ -30,6 +30,7 @@ namespace Intel.Manageability.Cim.Untyped
         public static CimObject Parse(string xml)
         {
             XmlDocument document = new XmlDocument();
+            document.PreserveWhitespace = true;
             document.LoadXml(xml);
             XmlElement root = document.DocumentElement;
             CimObject result = new CimObject(root.LocalName, root.NamespaceURI);

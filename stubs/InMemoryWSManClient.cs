@@ -35,6 +35,7 @@ namespace Stubs
         public void Add(string xml, params string[] keyNames)
         {
             XmlDocument document = new XmlDocument();
+            document.PreserveWhitespace = true;
             document.LoadXml(xml);
             this.instances.Add(new KeyValuePair<string, string[]>(document.DocumentElement.OuterXml, keyNames));
         }

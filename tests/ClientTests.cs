@@ -16,7 +16,7 @@ namespace Tests
         public ClientTests()
         {
             this.client.Add(Of(Amt + "AMT_EventLogEntry", Field("EventSeverity", "8"), Field("InstanceID", "Entry 1")), "InstanceID");
-            this.client.Add(Of(Amt + "AMT_EventLogEntry", Field("EventSeverity", "16"), Field("InstanceID", "Entry 2")), "InstanceID");
+            this.client.Add(Of(Amt + "AMT_EventLogEntry", Field("ElementName", " "), Field("EventSeverity", "16"), Field("InstanceID", "Entry 2")), "InstanceID");
             this.client.Add(Of(Dmtf + "CIM_PolicyCondition", Field("CreationClassName", "CIM_PolicyCondition"), Field("PolicyConditionName", "Inbound")), "CreationClassName", "PolicyConditionName");
             this.client.Add(Of(Dmtf + "CIM_PolicyCondition", Field("CreationClassName", "CIM_PolicyCondition"), Field("PolicyConditionName", "Outbound")), "CreationClassName", "PolicyConditionName");
             string system = Reference(Dmtf + "CIM_ComputerSystem", "Name", "Managed System");
@@ -65,6 +65,7 @@ namespace Tests
             Collection<CimBaseReferencePair> pairs = AMT_EventLogEntry.Enumerate(this.client, new EnumerationOptions());
             Assert.Equal(2, pairs.Count);
             Assert.Equal("Entry 2", ((AMT_EventLogEntry)pairs[1].Instance).InstanceID);
+            Assert.Equal(" ", ((AMT_EventLogEntry)pairs[1].Instance).ElementName);
             AssertNames(pairs[1].Reference, Amt + "AMT_EventLogEntry", "Entry 2");
 
             EnumerationOptions referencesOnly = new EnumerationOptions();

@@ -21,12 +21,13 @@ namespace Tests
 
             CIM_PhysicalPackage package = new CIM_PhysicalPackage(Of(Dmtf + "CIM_PhysicalPackage",
                 Field("Depth", "12.5"), Field("HotSwappable", "true"), Field("ManufactureDate", Datetime),
-                Field("PackageType", "3"), Field("Tag", "Chassis 1"),
+                Field("PackageType", "3"), Field("SerialNumber", "   "), Field("Tag", "Chassis 1"),
                 Field("VendorCompatibilityStrings", "x"), Field("VendorCompatibilityStrings", "y")));
             Assert.Equal(12.5, package.Depth);
             Assert.True(package.HotSwappable);
             Assert.Equal(new DateTime(2009, 3, 5, 14, 0, 0, DateTimeKind.Utc), package.ManufactureDate.DateTime);
             Assert.Equal(3, package.PackageType);
+            Assert.Equal("   ", package.SerialNumber);
             Assert.Equal("Chassis 1", package.Tag);
             Assert.Equal(new[] { "x", "y" }, package.VendorCompatibilityStrings);
 
