@@ -41,7 +41,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("DefaultCommunityString");;
+                return this.ContainsField("DefaultCommunityString");
             }
         }
         
@@ -52,7 +52,7 @@ namespace Intel.Manageability.Cim.Typed
             {
                 // The string is returned as stored, with no parsing, so an empty value stays
                 // empty.
-                return this.GetField("DefaultCommunityString")[0];;
+                return this.GetField("DefaultCommunityString")[0];
             }
             set
             {
@@ -64,19 +64,19 @@ namespace Intel.Manageability.Cim.Typed
         public static System.Collections.ObjectModel.Collection<AMT_EventManagerService> Enumerate(Intel.Manageability.WSManagement.IWSManClient client, Intel.Manageability.Cim.Typed.CimBase.CimKeys cimKeys)
         {
             System.Collections.Generic.List<AMT_EventManagerService> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<AMT_EventManagerService>(client, cimKeys);
-            return new System.Collections.ObjectModel.Collection<AMT_EventManagerService>(resultList);;
+            return new System.Collections.ObjectModel.Collection<AMT_EventManagerService>(resultList);
         }
         
         public static System.Collections.ObjectModel.Collection<AMT_EventManagerService> Enumerate(Intel.Manageability.WSManagement.IWSManClient client)
         {
             System.Collections.Generic.List<AMT_EventManagerService> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<AMT_EventManagerService>(client);
-            return new System.Collections.ObjectModel.Collection<AMT_EventManagerService>(resultList);;
+            return new System.Collections.ObjectModel.Collection<AMT_EventManagerService>(resultList);
         }
         
         public static System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair> Enumerate(Intel.Manageability.WSManagement.IWSManClient client, Intel.Manageability.WSManagement.EnumerationOptions options)
         {
             System.Collections.Generic.List<Intel.Manageability.Cim.Typed.CimBaseReferencePair> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<AMT_EventManagerService>(client, options);
-            return new System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair>(resultList);;
+            return new System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair>(resultList);
         }
         
         /// <summary>
@@ -85,7 +85,7 @@ namespace Intel.Manageability.Cim.Typed
         /// </summary>
         public static void Delete(Intel.Manageability.WSManagement.IWSManClient client)
         {
-            Intel.Manageability.Cim.Typed.CimBase.Delete<AMT_EventManagerService>(client);;
+            Intel.Manageability.Cim.Typed.CimBase.Delete<AMT_EventManagerService>(client);
         }
         
         /// <summary>

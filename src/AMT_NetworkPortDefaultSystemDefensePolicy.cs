@@ -37,7 +37,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("Active");;
+                return this.ContainsField("Active");
             }
         }
         
@@ -61,8 +61,8 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                string res = this.GetField("Antecedent")[0];;
-                CimReference reference = new CimReference("Antecedent", this.XmlNamespace, res);;
+                string res = this.GetField("Antecedent")[0];
+                CimReference reference = new CimReference("Antecedent", this.XmlNamespace, res);
                 return reference;
             }
             set
@@ -76,8 +76,8 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                string res = this.GetField("Dependent")[0];;
-                CimReference reference = new CimReference("Dependent", this.XmlNamespace, res);;
+                string res = this.GetField("Dependent")[0];
+                CimReference reference = new CimReference("Dependent", this.XmlNamespace, res);
                 return reference;
             }
             set
@@ -92,24 +92,24 @@ namespace Intel.Manageability.Cim.Typed
         public static System.Collections.ObjectModel.Collection<AMT_NetworkPortDefaultSystemDefensePolicy> Enumerate(Intel.Manageability.WSManagement.IWSManClient client, Intel.Manageability.Cim.Typed.CimBase.CimKeys cimKeys)
         {
             System.Collections.Generic.List<AMT_NetworkPortDefaultSystemDefensePolicy> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<AMT_NetworkPortDefaultSystemDefensePolicy>(client, cimKeys);
-            return new System.Collections.ObjectModel.Collection<AMT_NetworkPortDefaultSystemDefensePolicy>(resultList);;
+            return new System.Collections.ObjectModel.Collection<AMT_NetworkPortDefaultSystemDefensePolicy>(resultList);
         }
         
         public static System.Collections.ObjectModel.Collection<AMT_NetworkPortDefaultSystemDefensePolicy> Enumerate(Intel.Manageability.WSManagement.IWSManClient client)
         {
             System.Collections.Generic.List<AMT_NetworkPortDefaultSystemDefensePolicy> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<AMT_NetworkPortDefaultSystemDefensePolicy>(client);
-            return new System.Collections.ObjectModel.Collection<AMT_NetworkPortDefaultSystemDefensePolicy>(resultList);;
+            return new System.Collections.ObjectModel.Collection<AMT_NetworkPortDefaultSystemDefensePolicy>(resultList);
         }
         
         public static System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair> Enumerate(Intel.Manageability.WSManagement.IWSManClient client, Intel.Manageability.WSManagement.EnumerationOptions options)
         {
             System.Collections.Generic.List<Intel.Manageability.Cim.Typed.CimBaseReferencePair> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<AMT_NetworkPortDefaultSystemDefensePolicy>(client, options);
-            return new System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair>(resultList);;
+            return new System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair>(resultList);
         }
         
         public static void Delete(Intel.Manageability.WSManagement.IWSManClient client)
         {
-            Intel.Manageability.Cim.Typed.CimBase.Delete<AMT_NetworkPortDefaultSystemDefensePolicy>(client);;
+            Intel.Manageability.Cim.Typed.CimBase.Delete<AMT_NetworkPortDefaultSystemDefensePolicy>(client);
         }
         
         /// <summary>
@@ -122,10 +122,10 @@ namespace Intel.Manageability.Cim.Typed
             {
                 get
                 {
-                    string res = this.GetKey("Antecedent");;
+                    string res = this.GetKey("Antecedent");
                     // The namespace is the fixed AMT schema URI and must match the class namespace
                     // above for the lookup to resolve.
-                    CimReference reference = new CimReference("Antecedent", "http://intel.com/wbem/wscim/1/amt-schema/1/AMT_NetworkPortDefaultSystemDefensePolicy", res);;
+                    CimReference reference = new CimReference("Antecedent", "http://intel.com/wbem/wscim/1/amt-schema/1/AMT_NetworkPortDefaultSystemDefensePolicy", res);
                     return reference;
                 }
                 set
@@ -138,8 +138,8 @@ namespace Intel.Manageability.Cim.Typed
             {
                 get
                 {
-                    string res = this.GetKey("Dependent");;
-                    CimReference reference = new CimReference("Dependent", "http://intel.com/wbem/wscim/1/amt-schema/1/AMT_NetworkPortDefaultSystemDefensePolicy", res);;
+                    string res = this.GetKey("Dependent");
+                    CimReference reference = new CimReference("Dependent", "http://intel.com/wbem/wscim/1/amt-schema/1/AMT_NetworkPortDefaultSystemDefensePolicy", res);
                     return reference;
                 }
                 set

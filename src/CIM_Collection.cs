@@ -35,13 +35,13 @@ namespace Intel.Manageability.Cim.Typed
         public static System.Collections.ObjectModel.Collection<CIM_Collection> Enumerate(Intel.Manageability.WSManagement.IWSManClient client, Intel.Manageability.Cim.Typed.CimBase.CimKeys cimKeys)
         {
             System.Collections.Generic.List<CIM_Collection> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<CIM_Collection>(client, cimKeys);
-            return new System.Collections.ObjectModel.Collection<CIM_Collection>(resultList);;
+            return new System.Collections.ObjectModel.Collection<CIM_Collection>(resultList);
         }
         
         public static System.Collections.ObjectModel.Collection<CIM_Collection> Enumerate(Intel.Manageability.WSManagement.IWSManClient client)
         {
             System.Collections.Generic.List<CIM_Collection> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<CIM_Collection>(client);
-            return new System.Collections.ObjectModel.Collection<CIM_Collection>(resultList);;
+            return new System.Collections.ObjectModel.Collection<CIM_Collection>(resultList);
         }
         
         /// <summary>
@@ -51,12 +51,12 @@ namespace Intel.Manageability.Cim.Typed
         public static System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair> Enumerate(Intel.Manageability.WSManagement.IWSManClient client, Intel.Manageability.WSManagement.EnumerationOptions options)
         {
             System.Collections.Generic.List<Intel.Manageability.Cim.Typed.CimBaseReferencePair> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<CIM_Collection>(client, options);
-            return new System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair>(resultList);;
+            return new System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair>(resultList);
         }
         
         public static void Delete(Intel.Manageability.WSManagement.IWSManClient client)
         {
-            Intel.Manageability.Cim.Typed.CimBase.Delete<CIM_Collection>(client);;
+            Intel.Manageability.Cim.Typed.CimBase.Delete<CIM_Collection>(client);
         }
         
         /// <summary>

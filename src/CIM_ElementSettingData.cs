@@ -37,7 +37,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("IsCurrent");;
+                return this.ContainsField("IsCurrent");
             }
         }
         
@@ -49,7 +49,7 @@ namespace Intel.Manageability.Cim.Typed
                 // IsCurrent, IsDefault and IsNext are stored as unsigned 16-bit numbers, not
                 // booleans, so compare against the numeric codes; text outside 0 to 65535 fails to
                 // parse.
-                return System.UInt16.Parse(this["IsCurrent"][0], System.Globalization.CultureInfo.InvariantCulture);;
+                return System.UInt16.Parse(this["IsCurrent"][0], System.Globalization.CultureInfo.InvariantCulture);
             }
             set
             {
@@ -66,7 +66,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("IsDefault");;
+                return this.ContainsField("IsDefault");
             }
         }
         
@@ -75,7 +75,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return System.UInt16.Parse(this["IsDefault"][0], System.Globalization.CultureInfo.InvariantCulture);;
+                return System.UInt16.Parse(this["IsDefault"][0], System.Globalization.CultureInfo.InvariantCulture);
             }
             set
             {
@@ -92,7 +92,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("IsNext");;
+                return this.ContainsField("IsNext");
             }
         }
         
@@ -101,7 +101,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return System.UInt16.Parse(this["IsNext"][0], System.Globalization.CultureInfo.InvariantCulture);;
+                return System.UInt16.Parse(this["IsNext"][0], System.Globalization.CultureInfo.InvariantCulture);
             }
             set
             {
@@ -121,10 +121,10 @@ namespace Intel.Manageability.Cim.Typed
                 // The stored text is the serialized reference, rebuilt into an object on every
                 // read, so changes made to the returned object are not stored back until it is set
                 // again.
-                string res = this.GetField("ManagedElement")[0];;
+                string res = this.GetField("ManagedElement")[0];
                 // Uses this instance's namespace, while the key classes below use the fixed schema
                 // namespace string.
-                CimReference reference = new CimReference("ManagedElement", this.XmlNamespace, res);;
+                CimReference reference = new CimReference("ManagedElement", this.XmlNamespace, res);
                 return reference;
             }
             set
@@ -140,8 +140,8 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                string res = this.GetField("SettingData")[0];;
-                CimReference reference = new CimReference("SettingData", this.XmlNamespace, res);;
+                string res = this.GetField("SettingData")[0];
+                CimReference reference = new CimReference("SettingData", this.XmlNamespace, res);
                 return reference;
             }
             set
@@ -157,24 +157,24 @@ namespace Intel.Manageability.Cim.Typed
         public static System.Collections.ObjectModel.Collection<CIM_ElementSettingData> Enumerate(Intel.Manageability.WSManagement.IWSManClient client, Intel.Manageability.Cim.Typed.CimBase.CimKeys cimKeys)
         {
             System.Collections.Generic.List<CIM_ElementSettingData> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<CIM_ElementSettingData>(client, cimKeys);
-            return new System.Collections.ObjectModel.Collection<CIM_ElementSettingData>(resultList);;
+            return new System.Collections.ObjectModel.Collection<CIM_ElementSettingData>(resultList);
         }
         
         public static System.Collections.ObjectModel.Collection<CIM_ElementSettingData> Enumerate(Intel.Manageability.WSManagement.IWSManClient client)
         {
             System.Collections.Generic.List<CIM_ElementSettingData> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<CIM_ElementSettingData>(client);
-            return new System.Collections.ObjectModel.Collection<CIM_ElementSettingData>(resultList);;
+            return new System.Collections.ObjectModel.Collection<CIM_ElementSettingData>(resultList);
         }
         
         public static System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair> Enumerate(Intel.Manageability.WSManagement.IWSManClient client, Intel.Manageability.WSManagement.EnumerationOptions options)
         {
             System.Collections.Generic.List<Intel.Manageability.Cim.Typed.CimBaseReferencePair> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<CIM_ElementSettingData>(client, options);
-            return new System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair>(resultList);;
+            return new System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair>(resultList);
         }
         
         public static void Delete(Intel.Manageability.WSManagement.IWSManClient client)
         {
-            Intel.Manageability.Cim.Typed.CimBase.Delete<CIM_ElementSettingData>(client);;
+            Intel.Manageability.Cim.Typed.CimBase.Delete<CIM_ElementSettingData>(client);
         }
         
         /// <summary>
@@ -186,10 +186,10 @@ namespace Intel.Manageability.Cim.Typed
             {
                 get
                 {
-                    string res = this.GetKey("ManagedElement");;
+                    string res = this.GetKey("ManagedElement");
                     // Built with the fixed schema namespace because the key object has no instance
                     // namespace of its own.
-                    CimReference reference = new CimReference("ManagedElement", "http://schemas.dmtf.org/wbem/wscim/1/cim-schema/2/CIM_ElementSettingData", res);;
+                    CimReference reference = new CimReference("ManagedElement", "http://schemas.dmtf.org/wbem/wscim/1/cim-schema/2/CIM_ElementSettingData", res);
                     return reference;
                 }
                 set
@@ -204,8 +204,8 @@ namespace Intel.Manageability.Cim.Typed
             {
                 get
                 {
-                    string res = this.GetKey("SettingData");;
-                    CimReference reference = new CimReference("SettingData", "http://schemas.dmtf.org/wbem/wscim/1/cim-schema/2/CIM_ElementSettingData", res);;
+                    string res = this.GetKey("SettingData");
+                    CimReference reference = new CimReference("SettingData", "http://schemas.dmtf.org/wbem/wscim/1/cim-schema/2/CIM_ElementSettingData", res);
                     return reference;
                 }
                 set

@@ -37,7 +37,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("CollectionName");;
+                return this.ContainsField("CollectionName");
             }
         }
         
@@ -48,7 +48,7 @@ namespace Intel.Manageability.Cim.Typed
             {
                 // Returns the first stored value; reading a field that was never set or was
                 // removed depends on how the base handles a missing field.
-                return this.GetField("CollectionName")[0];;
+                return this.GetField("CollectionName")[0];
             }
             set
             {
@@ -66,7 +66,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.GetField("InstanceID")[0];;
+                return this.GetField("InstanceID")[0];
             }
             set
             {
@@ -77,24 +77,24 @@ namespace Intel.Manageability.Cim.Typed
         public static System.Collections.ObjectModel.Collection<CIM_FilterCollection> Enumerate(Intel.Manageability.WSManagement.IWSManClient client, Intel.Manageability.Cim.Typed.CimBase.CimKeys cimKeys)
         {
             System.Collections.Generic.List<CIM_FilterCollection> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<CIM_FilterCollection>(client, cimKeys);
-            return new System.Collections.ObjectModel.Collection<CIM_FilterCollection>(resultList);;
+            return new System.Collections.ObjectModel.Collection<CIM_FilterCollection>(resultList);
         }
         
         public static System.Collections.ObjectModel.Collection<CIM_FilterCollection> Enumerate(Intel.Manageability.WSManagement.IWSManClient client)
         {
             System.Collections.Generic.List<CIM_FilterCollection> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<CIM_FilterCollection>(client);
-            return new System.Collections.ObjectModel.Collection<CIM_FilterCollection>(resultList);;
+            return new System.Collections.ObjectModel.Collection<CIM_FilterCollection>(resultList);
         }
         
         public static System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair> Enumerate(Intel.Manageability.WSManagement.IWSManClient client, Intel.Manageability.WSManagement.EnumerationOptions options)
         {
             System.Collections.Generic.List<Intel.Manageability.Cim.Typed.CimBaseReferencePair> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<CIM_FilterCollection>(client, options);
-            return new System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair>(resultList);;
+            return new System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair>(resultList);
         }
         
         public static void Delete(Intel.Manageability.WSManagement.IWSManClient client)
         {
-            Intel.Manageability.Cim.Typed.CimBase.Delete<CIM_FilterCollection>(client);;
+            Intel.Manageability.Cim.Typed.CimBase.Delete<CIM_FilterCollection>(client);
         }
         
         /// <summary>
@@ -106,7 +106,7 @@ namespace Intel.Manageability.Cim.Typed
             {
                 get
                 {
-                    return this.GetKey("InstanceID");;
+                    return this.GetKey("InstanceID");
                 }
                 set
                 {

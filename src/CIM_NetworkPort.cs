@@ -44,7 +44,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("ActiveMaximumTransmissionUnit");;
+                return this.ContainsField("ActiveMaximumTransmissionUnit");
             }
         }
         
@@ -56,7 +56,7 @@ namespace Intel.Manageability.Cim.Typed
                 // Parsing uses the invariant culture to match the setter, so values round-trip
                 // regardless of the local culture; a missing field or non-numeric text makes this
                 // getter fail rather than return zero.
-                return System.UInt64.Parse(this["ActiveMaximumTransmissionUnit"][0], System.Globalization.CultureInfo.InvariantCulture);;
+                return System.UInt64.Parse(this["ActiveMaximumTransmissionUnit"][0], System.Globalization.CultureInfo.InvariantCulture);
             }
             set
             {
@@ -73,7 +73,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("AutoSense");;
+                return this.ContainsField("AutoSense");
             }
         }
         
@@ -103,7 +103,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("FullDuplex");;
+                return this.ContainsField("FullDuplex");
             }
         }
         
@@ -112,7 +112,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return System.Boolean.Parse(this["FullDuplex"][0]);;
+                return System.Boolean.Parse(this["FullDuplex"][0]);
             }
             set
             {
@@ -129,7 +129,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("LinkTechnology");;
+                return this.ContainsField("LinkTechnology");
             }
         }
         
@@ -138,7 +138,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return System.UInt16.Parse(this["LinkTechnology"][0], System.Globalization.CultureInfo.InvariantCulture);;
+                return System.UInt16.Parse(this["LinkTechnology"][0], System.Globalization.CultureInfo.InvariantCulture);
             }
             set
             {
@@ -155,7 +155,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("NetworkAddresses");;
+                return this.ContainsField("NetworkAddresses");
             }
         }
         
@@ -166,7 +166,7 @@ namespace Intel.Manageability.Cim.Typed
             {
                 // The field holds one string per element; the helper turns that list back into an
                 // array, so an empty list gives an empty array.
-                return Intel.Manageability.Cim.Typed.CimTypesUtils.StringArrayToArray<string>(this["NetworkAddresses"]);;
+                return Intel.Manageability.Cim.Typed.CimTypesUtils.StringArrayToArray<string>(this["NetworkAddresses"]);
             }
             set
             {
@@ -186,7 +186,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("OtherLinkTechnology");;
+                return this.ContainsField("OtherLinkTechnology");
             }
         }
         
@@ -196,7 +196,7 @@ namespace Intel.Manageability.Cim.Typed
             get
             {
                 // Only the first stored value is returned; a string field holds a single entry.
-                return this.GetField("OtherLinkTechnology")[0];;
+                return this.GetField("OtherLinkTechnology")[0];
             }
             set
             {
@@ -213,7 +213,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("OtherNetworkPortType");;
+                return this.ContainsField("OtherNetworkPortType");
             }
         }
         
@@ -222,7 +222,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.GetField("OtherNetworkPortType")[0];;
+                return this.GetField("OtherNetworkPortType")[0];
             }
             set
             {
@@ -239,7 +239,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("PermanentAddress");;
+                return this.ContainsField("PermanentAddress");
             }
         }
         
@@ -248,7 +248,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.GetField("PermanentAddress")[0];;
+                return this.GetField("PermanentAddress")[0];
             }
             set
             {
@@ -265,7 +265,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("PortNumber");;
+                return this.ContainsField("PortNumber");
             }
         }
         
@@ -274,7 +274,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return System.UInt16.Parse(this["PortNumber"][0], System.Globalization.CultureInfo.InvariantCulture);;
+                return System.UInt16.Parse(this["PortNumber"][0], System.Globalization.CultureInfo.InvariantCulture);
             }
             set
             {
@@ -295,7 +295,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("Speed");;
+                return this.ContainsField("Speed");
             }
         }
         
@@ -304,7 +304,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return System.UInt64.Parse(this["Speed"][0], System.Globalization.CultureInfo.InvariantCulture);;
+                return System.UInt64.Parse(this["Speed"][0], System.Globalization.CultureInfo.InvariantCulture);
             }
             set
             {
@@ -321,7 +321,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return this.ContainsField("SupportedMaximumTransmissionUnit");;
+                return this.ContainsField("SupportedMaximumTransmissionUnit");
             }
         }
         
@@ -330,7 +330,7 @@ namespace Intel.Manageability.Cim.Typed
         {
             get
             {
-                return System.UInt64.Parse(this["SupportedMaximumTransmissionUnit"][0], System.Globalization.CultureInfo.InvariantCulture);;
+                return System.UInt64.Parse(this["SupportedMaximumTransmissionUnit"][0], System.Globalization.CultureInfo.InvariantCulture);
             }
             set
             {
@@ -345,13 +345,13 @@ namespace Intel.Manageability.Cim.Typed
         public static System.Collections.ObjectModel.Collection<CIM_NetworkPort> Enumerate(Intel.Manageability.WSManagement.IWSManClient client, Intel.Manageability.Cim.Typed.CimBase.CimKeys cimKeys)
         {
             System.Collections.Generic.List<CIM_NetworkPort> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<CIM_NetworkPort>(client, cimKeys);
-            return new System.Collections.ObjectModel.Collection<CIM_NetworkPort>(resultList);;
+            return new System.Collections.ObjectModel.Collection<CIM_NetworkPort>(resultList);
         }
         
         public static System.Collections.ObjectModel.Collection<CIM_NetworkPort> Enumerate(Intel.Manageability.WSManagement.IWSManClient client)
         {
             System.Collections.Generic.List<CIM_NetworkPort> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<CIM_NetworkPort>(client);
-            return new System.Collections.ObjectModel.Collection<CIM_NetworkPort>(resultList);;
+            return new System.Collections.ObjectModel.Collection<CIM_NetworkPort>(resultList);
         }
         
         /// <summary>
@@ -361,7 +361,7 @@ namespace Intel.Manageability.Cim.Typed
         public static System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair> Enumerate(Intel.Manageability.WSManagement.IWSManClient client, Intel.Manageability.WSManagement.EnumerationOptions options)
         {
             System.Collections.Generic.List<Intel.Manageability.Cim.Typed.CimBaseReferencePair> resultList = Intel.Manageability.Cim.Typed.CimBase.Enumerate<CIM_NetworkPort>(client, options);
-            return new System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair>(resultList);;
+            return new System.Collections.ObjectModel.Collection<Intel.Manageability.Cim.Typed.CimBaseReferencePair>(resultList);
         }
         
         /// <summary>
@@ -370,7 +370,7 @@ namespace Intel.Manageability.Cim.Typed
         /// </summary>
         public static void Delete(Intel.Manageability.WSManagement.IWSManClient client)
         {
-            Intel.Manageability.Cim.Typed.CimBase.Delete<CIM_NetworkPort>(client);;
+            Intel.Manageability.Cim.Typed.CimBase.Delete<CIM_NetworkPort>(client);
         }
         
         /// <summary>
